@@ -95,11 +95,6 @@ namespace s3lc
 
         private void frmGUI_Load(object sender, System.EventArgs e)
         {
-            // This is a static field set before frmAbout is built. On this first call it still
-            // holds the default false, because CheckUpdate runs after it.
-            frmAbout.updateAvailable = updateAvailable;
-            About = new frmAbout();
-            
             lblSKUValue.Text = currentSKU.Name;
 
             // setLang checks the button, which raises CheckedChanged and sets currentLang. The
@@ -108,6 +103,11 @@ namespace s3lc
             currentLang = Settings.locale;
 
             CheckUpdate();
+
+            // This is a static field set before frmAbout is built, after CheckUpdate has set
+            // updateAvailable, so the About dialog can tell of an update.
+            frmAbout.updateAvailable = updateAvailable;
+            About = new frmAbout();
         }
 
         private void groupLangRadio_CheckedChanged(object sender, EventArgs e)

@@ -171,7 +171,8 @@ namespace s3lc
             // are off, updateAvailable keeps its earlier value.
             if (Settings.checkUpdate && ((updateAvailable = Updater.CheckVersion("https://updates.example/s3lc/s3lc_Version.txt"))))
             {
-                new frmUpdate().ShowDialog();
+                using (frmUpdate updateDialog = new frmUpdate())
+                    updateDialog.ShowDialog();
             }
         }
     }

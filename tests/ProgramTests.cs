@@ -16,7 +16,7 @@ using Xunit;
 
 namespace s3lc.Tests
 {
-    public class JobTests : IDisposable
+    public class ProgramTests : IDisposable
     {
         const string gameKey = @"SOFTWARE\Sims\The Sims 3";
         static readonly RegistryKey machine = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32);
@@ -27,7 +27,7 @@ namespace s3lc.Tests
         readonly List<string> dialogs = new List<string>();
         readonly System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
 
-        public JobTests()
+        public ProgramTests()
         {
             machine.DeleteSubKeyTree(gameKey, false);
             Registry.CurrentUser.DeleteSubKeyTree(@"Software\s3lc", false);
@@ -65,7 +65,7 @@ namespace s3lc.Tests
                 return (string)key.GetValue("locale");
         }
 
-        // As Program.Main joins them: the settings are read, then the main window is made and shown.
+        // As Program.Main starts the program: the settings are read, then the main window is made and shown.
         static frmGUI Start()
         {
             Settings.Read();

@@ -123,10 +123,9 @@ namespace s3lc
         //Sets A language Default
         public void setLang(string lang)
         {
-            int index = -100;
             // Finds the index in arrLang whose code equals lang. The result is -1 when nothing
             // matches, and then nothing is checked.
-            index = arrLang.FindIndex((string s) => { return s.Split(';')[1] == lang; });
+            int index = arrLang.FindIndex((string s) => { return s.Split(';')[1] == lang; });
 
             if (index >= 0)
             {
